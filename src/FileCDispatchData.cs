@@ -407,6 +407,7 @@ namespace DormeVan.Common.Data {
             columns.Add(FileCDispatchData.FACTORYMOBILE3_FIELD, typeof(string));
             columns.Add(FileCDispatchData.FACTORYMEMO3_FIELD, typeof(string));
             columns.Add(FileCDispatchData.OTHERPICKINFO_FIELD, typeof(string));
+            columns.Add(FileCDispatchData.COMPANYNAME_FIELD, typeof(string));
             columns.Add(FileCDispatchData.BRANCHSHORT_FIELD, typeof(string));
             columns.Add(FileCDispatchData.BRANCHNAME_FIELD, typeof(string));
             columns.Add(FileCDispatchData.BRANCHNAMEEN_FIELD, typeof(string));

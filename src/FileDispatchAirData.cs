@@ -231,7 +231,8 @@ namespace DormeVan.Common.Data {
 
 
 
-            // Branch and operator details close the column list, followed by PrintDate.
+            // Company, branch and operator details close the column list, followed by PrintDate.
+            columns.Add(COMPANYNAME_FIELD, typeof(string));
             columns.Add(BRANCHSHORT_FIELD, typeof(string));
             columns.Add(BRANCHNAME_FIELD, typeof(string));
             columns.Add(BRANCHNAMEEN_FIELD, typeof(string));

@@ -347,6 +347,7 @@ namespace DormeVan.Common.Data {
             columns.Add("CloseSite", typeof(string));
             columns.Add("TransferSite", typeof(string));
             columns.Add("GoodsName", typeof(string));
+            columns.Add("CompanyName", typeof(string));
             columns.Add("BranchShort", typeof(string));
             columns.Add("BranchName", typeof(string));
             columns.Add("BranchNameEN", typeof(string));

@@ -204,6 +204,7 @@ namespace DormeVan.Common.Data {
             // Bool flags are also nullable. An unset flag reads as DBNull, not false.
             fields.Add(ISDISCHARGED_FIELD, typeof(bool));
             fields.Add(PRINCIPAL_FIELD, typeof(string));
+            fields.Add(REFERENCENO_FIELD, typeof(string));
             fields.Add(SALESID_FIELD, typeof(string));
             fields.Add(JOBSTATUSID_FIELD, typeof(string));
             fields.Add(ONBOARDDATE_FIELD, typeof(DateTime));
