@@ -250,9 +250,6 @@ namespace DormeVan.Common.Data {
     [Serializable()]
     [System.ComponentModel.DesignerCategoryAttribute("Code")]
     public class FileOrderDispatchData : DataSet {
-        /// <summary>
-        /// Unlike the other sets here, this one declares only the parameterless constructor.
-        /// </summary>
         public const string ADDRESS_FIELD = "Address";
         public const string BRANCHADDRESS_FIELD = "BranchAddress";
         public const string BRANCHADDRESSEN_FIELD = "BranchAddressEN";
@@ -311,6 +308,10 @@ namespace DormeVan.Common.Data {
 
         public FileOrderDispatchData() {
             this.BuildDataTables();
+        }
+
+        public FileOrderDispatchData(SerializationInfo info, StreamingContext context) : 
+                base(info, context) {
         }
 
         /// <summary>

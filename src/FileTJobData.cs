@@ -83,6 +83,10 @@ namespace DormeVan.Common.Data
 			BuildDataTables();
 		}
 
+		public FileTJobData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
+
 		/// <summary>
 		/// Columns get only a name and a type. All allow DBNull, there is no key, and DateTime
 		/// cells stay DBNull until set.
