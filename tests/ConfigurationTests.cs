@@ -18,6 +18,7 @@ namespace DormeVan.Common.Tests
 			Assert.Equal(120, DormeVanConfiguration.PageCacheExpiresInSeconds);
 			Assert.Contains("data source=localhost", DormeVanConfiguration.ConnectionString);
 			Assert.Equal(DormeVanConfiguration.ConnectionString, DormeVanConfiguration.ConnectionString2);
+			Assert.Equal(DormeVanConfiguration.ConnectionString, DormeVanConfiguration.connstr);
 		}
 
 		[Fact]

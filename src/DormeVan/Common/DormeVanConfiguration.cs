@@ -23,10 +23,10 @@ namespace DormeVan.Common
 
 
         /// <summary>
-        /// Public constant that ships inside callers at compile time. Changing it has no effect on
-        /// assemblies built against the old value.
+        /// Public value read at run time from the connectionStrings entry, so callers see the
+        /// configured value.
         /// </summary>
-        public const string connstr = "user id=sa;password=;initial catalog=TruckMIS_STDV1.0;data source=SERVER01;Connect Timeout=30";
+        public static readonly string connstr = strConnection;
 
         //数据库连接字符串
         private static string strConnection2 = System.Configuration.ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
