@@ -76,8 +76,7 @@ namespace DormeVan.Common
 		private const string              WEB_ENABLEPAGECACHE = "DormeVan.Web.EnablePageCache";
         
         /// <summary>
-        /// Declared but not used below. Create passes a literal true instead, so change both
-        /// together.
+        /// Whether to enable page cache when the setting is missing or the section is absent.
         /// </summary>
         private const bool                WEB_ENABLEPAGECACHE_DEFAULT = true;
 
@@ -95,7 +94,7 @@ namespace DormeVan.Common
         private const string              WEB_ENABLESSL = "DormeVan.Web.EnableSsl";
         
         /// <summary>
-        /// Like the page cache default, Create passes a literal false rather than this constant.
+        /// Whether to enable SSL connection when the setting is missing or the section is absent.
         /// </summary>
         private const bool                WEB_ENABLESSL_DEFAULT = false;
 
@@ -157,8 +156,8 @@ namespace DormeVan.Common
                 
                 pageCacheExpiresInSeconds = WEB_PAGECACHEEXPIRESINSECONDS_DEFAULT;
                 
-                enablePageCache = true;
-                enableSsl = false;
+                enablePageCache = WEB_ENABLEPAGECACHE_DEFAULT;
+                enableSsl = WEB_ENABLESSL_DEFAULT;
                 return items;
             }
             
@@ -169,10 +168,10 @@ namespace DormeVan.Common
             pageCacheExpiresInSeconds = ApplicationConfiguration.ReadSetting(items, WEB_PAGECACHEEXPIRESINSECONDS, WEB_PAGECACHEEXPIRESINSECONDS_DEFAULT);
 
             // Whether to enable page cache, default value is true
-            enablePageCache = ApplicationConfiguration.ReadSetting(items, WEB_ENABLEPAGECACHE, true);
+            enablePageCache = ApplicationConfiguration.ReadSetting(items, WEB_ENABLEPAGECACHE, WEB_ENABLEPAGECACHE_DEFAULT);
             
             // Whether to enable SSL connection, default value is false
-            enableSsl = ApplicationConfiguration.ReadSetting(items, WEB_ENABLESSL, false);
+            enableSsl = ApplicationConfiguration.ReadSetting(items, WEB_ENABLESSL, WEB_ENABLESSL_DEFAULT);
             
             return items;
         }
